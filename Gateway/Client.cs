@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace Stesei.Gateway
+{
+    /// <summary>
+    /// Client del web gateway dei registri nazionali. Ogni metodo invia una POST a url/NOME_METODO
+    /// con l'ente e la password in Basic auth e i propri argomenti come un oggetto JSON; la risposta
+    /// 200 e' l'oggetto JSON della classe Resp, ogni altro esito diventa l'eccezione del caso.
+    /// </summary>
+    public class Client
+    {
+        // Uno solo per processo; legge http_proxy dall'ambiente.
+        private static readonly HttpClient http = new HttpClient();
+
+        private static readonly JsonSerializerOptions opzioni = new JsonSerializerOptions
+        {
+            IncludeFields = true,
+            DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull
+        };
+
+        private readonly string url;
+        private readonly string ente;
+        private readonly string password;
+
+        public Client(string url, string ente, string password)
+        {
+            this.url = url;
+            this.ente = ente;
+            this.password = password;
+        }
+
+        #region ANPR
+
+        public RespST001 ST001(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST001>("ST001", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST001 ST001(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST001>("ST001", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST001 ST001_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST001>("ST001_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST020 ST020(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST020>("ST020", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST020 ST020(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST020>("ST020", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        private T Anpr<T>(string servizio, string utente, int aoo, string enteFruitore, string chiave, object valore, string motivoRichiesta)
+        {
+            Dictionary<string, object> argomenti = new Dictionary<string, object>();
+            argomenti["utente"] = utente;
+            argomenti["aoo"] = aoo;
+            argomenti["enteFruitore"] = enteFruitore;
+            argomenti[chiave] = valore;
+            argomenti["motivoRichiesta"] = motivoRichiesta;
+            return Invia<T>(servizio, argomenti);
+        }
+
+        #endregion
+
+        private T Invia<T>(string servizio, Dictionary<string, object> argomenti)
+        {
+            HttpRequestMessage richiesta = new HttpRequestMessage(HttpMethod.Post, url.TrimEnd('/') + "/" + servizio);
+            richiesta.Headers.Authorization = new AuthenticationHeaderValue("Basic",
+                Convert.ToBase64String(Encoding.UTF8.GetBytes(ente + ":" + password)));
+            richiesta.Content = new StringContent(JsonSerializer.Serialize(argomenti, opzioni), Encoding.UTF8, "application/json");
+
+            int stato;
+            string testo;
+            try
+            {
+                using (HttpResponseMessage risposta = http.Send(richiesta))
+                using (StreamReader lettore = new StreamReader(risposta.Content.ReadAsStream(), Encoding.UTF8))
+                {
+                    stato = (int)risposta.StatusCode;
+                    testo = lettore.ReadToEnd();
+                }
+            }
+            catch (HttpRequestException e)
+            {
+                throw new ConnectionException(e.Message, e);
+            }
+            catch (OperationCanceledException e)
+            {
+                throw new ConnectionException("Tempo scaduto: " + e.Message, e);
+            }
+            catch (IOException e)
+            {
+                throw new ConnectionException(e.Message, e);
+            }
+
+            switch (stato)
+            {
+                case 200:
+                    T esito;
+                    try
+                    {
+                        esito = JsonSerializer.Deserialize<T>(testo, opzioni);
+                    }
+                    catch (JsonException e)
+                    {
+                        throw new ServerException("Risposta illeggibile da " + servizio + ": " + e.Message);
+                    }
+                    if (esito == null)
+                    {
+                        throw new ServerException("Risposta vuota da " + servizio);
+                    }
+                    return esito;
+                case 400:
+                    throw new RequestException(testo);
+                case 401:
+                    throw new AuthenticationException(testo);
+                case 403:
+                    throw new PermissionDeniedException(testo);
+                case 404:
+                    throw EccezioneRegistro(servizio, testo);
+                default:
+                    throw new ServerException("Errore " + stato + " da " + servizio + ": " + testo);
+            }
+        }
+
+        /// <summary>L'eccezione del registro a cui il servizio si rivolge.</summary>
+        private static Exception EccezioneRegistro(string servizio, string messaggio)
+        {
+            switch (servizio.Substring(0, 5))
+            {
+                case "ST012":
+                case "ST029":
+                    return new INADException(messaggio);
+                case "ST013":
+                case "ST014":
+                    return new INPSException(messaggio);
+                case "ST025":
+                case "ST026":
+                    return new UCException(messaggio);
+                case "ST027":
+                    return new ADEException(messaggio);
+                default:
+                    return new ANPRException(messaggio);
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Stesei.Gateway
+{
+    /// <summary>
+    /// Risposta del servizio ST020: identificativo ANPR.
+    /// </summary>
+    public class RespST020
+    {
+        public string idOperazioneANPR;
+        public string idANPR;
+    }
+}
