@@ -53,6 +53,156 @@ namespace Stesei.Gateway
             return Anpr<RespST001>("ST001_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
         }
 
+        public RespST002 ST002(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST002>("ST002", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST002 ST002(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST002>("ST002", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST002 ST002_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST002>("ST002_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST003 ST003(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST003>("ST003", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST003 ST003(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST003>("ST003", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST003 ST003_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST003>("ST003_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST004 ST004(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST004>("ST004", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST004 ST004(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST004>("ST004", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST004 ST004_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST004>("ST004_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST005 ST005(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST005>("ST005", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST005 ST005(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST005>("ST005", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST005 ST005_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST005>("ST005_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST006 ST006(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST006>("ST006", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST006 ST006(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST006>("ST006", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST006 ST006_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST006>("ST006_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST007 ST007(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST007>("ST007", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST007 ST007(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST007>("ST007", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST007 ST007_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST007>("ST007_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST008 ST008(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST008>("ST008", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST008 ST008(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST008>("ST008", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST008 ST008_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST008>("ST008_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST009 ST009(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST009>("ST009", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST009 ST009(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST009>("ST009", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST009 ST009_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST009>("ST009_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST010 ST010(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST010>("ST010", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST010 ST010(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST010>("ST010", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST010 ST010_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST010>("ST010_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
+        public RespST011 ST011(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
+        {
+            return Anpr<RespST011>("ST011", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);
+        }
+
+        public RespST011 ST011(string utente, int aoo, string enteFruitore, Generalita generalita, string motivoRichiesta)
+        {
+            return Anpr<RespST011>("ST011", utente, aoo, enteFruitore, "generalita", generalita, motivoRichiesta);
+        }
+
+        public RespST011 ST011_IdANPR(string utente, int aoo, string enteFruitore, string idANPR, string motivoRichiesta)
+        {
+            return Anpr<RespST011>("ST011_IdANPR", utente, aoo, enteFruitore, "idANPR", idANPR, motivoRichiesta);
+        }
+
         public RespST020 ST020(string utente, int aoo, string enteFruitore, string codiceFiscale, string motivoRichiesta)
         {
             return Anpr<RespST020>("ST020", utente, aoo, enteFruitore, "codiceFiscale", codiceFiscale, motivoRichiesta);

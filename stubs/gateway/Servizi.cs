@@ -186,29 +186,16 @@ namespace GatewaySostituto
 
         private JsonObject Anpr(string servizio, JsonObject persona)
         {
-            JsonObject risposta = new JsonObject { ["idOperazioneANPR"] = NuovoId(), ["idANPR"] = Testo(persona, "idANPR") };
-            foreach (string campo in Anagrafica)
-            {
-                Copia(persona, campo, risposta, campo);
-            }
+            JsonObject risposta = Scheda(servizio, persona);
+            risposta["idOperazioneANPR"] = NuovoId();
             Copia(persona, "dataDecesso", risposta, "dataDecesso");
-            foreach (KeyValuePair<string, JsonNode> campo in persona)
-            {
-                if (Sezioni[servizio].Any(parola => campo.Key.ToLowerInvariant().Contains(parola)))
-                {
-                    risposta[campo.Key] = campo.Value?.DeepClone();
-                }
-            }
             switch (servizio)
             {
                 case "ST006":
                     JsonArray soggetti = new JsonArray();
                     foreach (JsonNode componente in Elenco("persone").Where(p => p != persona && Testo(p, "idFamiglia") != null && Testo(p, "idFamiglia") == Testo(persona, "idFamiglia")))
                     {
-                        JsonObject soggetto = Anpr("ST006", componente.AsObject());
-                        soggetto.Remove("idOperazioneANPR");
-                        soggetto.Remove("dataDecesso");
-                        soggetti.Add(soggetto);
+                        soggetti.Add(Scheda("ST006", componente.AsObject()));
                     }
                     risposta["soggetto"] = soggetti;
                     break;
@@ -236,6 +223,24 @@ namespace GatewaySostituto
                     break;
             }
             return risposta;
+        }
+
+        /// <summary>L'identificativo, i dati anagrafici e i campi propri del servizio.</summary>
+        private static JsonObject Scheda(string servizio, JsonObject persona)
+        {
+            JsonObject scheda = new JsonObject { ["idANPR"] = Testo(persona, "idANPR") };
+            foreach (string campo in Anagrafica)
+            {
+                Copia(persona, campo, scheda, campo);
+            }
+            foreach (KeyValuePair<string, JsonNode> campo in persona)
+            {
+                if (Sezioni[servizio].Any(parola => campo.Key.ToLowerInvariant().Contains(parola)))
+                {
+                    scheda[campo.Key] = campo.Value?.DeepClone();
+                }
+            }
+            return scheda;
         }
 
         /// <summary>Il parente a cui rimanda codiceFiscale + ruolo, con i suoi dati anagrafici copiati sotto lo stesso suffisso.</summary>
