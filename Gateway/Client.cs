@@ -226,6 +226,38 @@ namespace Stesei.Gateway
 
         #endregion
 
+        #region INAD
+
+        public RespST012 ST012(string codiceEnte, string codiceFiscale, string motivoRichiesta)
+        {
+            Dictionary<string, object> argomenti = new Dictionary<string, object>();
+            argomenti["codiceEnte"] = codiceEnte;
+            argomenti["codiceFiscale"] = codiceFiscale;
+            argomenti["motivoRichiesta"] = motivoRichiesta;
+            return Invia<RespST012>("ST012", argomenti);
+        }
+
+        /// <summary>Chiede i domicili digitali di piu' codici fiscali; la risposta porta solo idRichiesta.</summary>
+        public RespST029 ST029_Richiesta(string codiceEnte, string[] codiciFiscali, string motivoRichiesta)
+        {
+            Dictionary<string, object> argomenti = new Dictionary<string, object>();
+            argomenti["codiceEnte"] = codiceEnte;
+            argomenti["codiciFiscali"] = codiciFiscali;
+            argomenti["motivoRichiesta"] = motivoRichiesta;
+            return Invia<RespST029>("ST029_Richiesta", argomenti);
+        }
+
+        /// <summary>I domicili digitali della richiesta idRichiesta, in soggetti.</summary>
+        public RespST029 ST029_RecuperoDati(string codiceEnte, string idRichiesta)
+        {
+            Dictionary<string, object> argomenti = new Dictionary<string, object>();
+            argomenti["codiceEnte"] = codiceEnte;
+            argomenti["idRichiesta"] = idRichiesta;
+            return Invia<RespST029>("ST029_RecuperoDati", argomenti);
+        }
+
+        #endregion
+
         private T Invia<T>(string servizio, Dictionary<string, object> argomenti)
         {
             HttpRequestMessage richiesta = new HttpRequestMessage(HttpMethod.Post, url.TrimEnd('/') + "/" + servizio);
