@@ -258,6 +258,58 @@ namespace Stesei.Gateway
 
         #endregion
 
+        #region INPS
+
+        public RespST013 ST013_CodiceFiscale(string codiceEnte, string codiceFiscale, string dataValidita, string prestazioneDaErogare,
+            string protocolloDomandaEnteErogatore, string statoDomandaPrestazione, string utente, string password)
+        {
+            Dictionary<string, object> argomenti = Isee(codiceEnte, codiceFiscale, prestazioneDaErogare, protocolloDomandaEnteErogatore, statoDomandaPrestazione, utente, password);
+            argomenti["dataValidita"] = dataValidita;
+            return Invia<RespST013>("ST013_CodiceFiscale", argomenti);
+        }
+
+        public RespST013 ST013_ProtDSU(string codiceEnte, string protocolloDSU, string codiceFiscale, string prestazioneDaErogare,
+            string protocolloDomandaEnteErogatore, string statoDomandaPrestazione, string utente, string password)
+        {
+            Dictionary<string, object> argomenti = Isee(codiceEnte, codiceFiscale, prestazioneDaErogare, protocolloDomandaEnteErogatore, statoDomandaPrestazione, utente, password);
+            argomenti["protocolloDSU"] = protocolloDSU;
+            return Invia<RespST013>("ST013_ProtDSU", argomenti);
+        }
+
+        public RespST013 ST013_ProtMittente(string codiceEnte, string protocolloMittente, string codiceFiscale, string prestazioneDaErogare,
+            string protocolloDomandaEnteErogatore, string statoDomandaPrestazione, string utente, string password)
+        {
+            Dictionary<string, object> argomenti = Isee(codiceEnte, codiceFiscale, prestazioneDaErogare, protocolloDomandaEnteErogatore, statoDomandaPrestazione, utente, password);
+            argomenti["protocolloMittente"] = protocolloMittente;
+            return Invia<RespST013>("ST013_ProtMittente", argomenti);
+        }
+
+        /// <summary>L'indicatore di tipo tipoIndicatore (per esempio Ordinario) della DSU del codice fiscale.</summary>
+        public RespST014 ST014_CodiceFiscale(string codiceEnte, string codiceFiscale, string dataValidita, string prestazioneDaErogare,
+            string protocolloDomandaEnteErogatore, string statoDomandaPrestazione, string tipoIndicatore, string utente, string password)
+        {
+            Dictionary<string, object> argomenti = Isee(codiceEnte, codiceFiscale, prestazioneDaErogare, protocolloDomandaEnteErogatore, statoDomandaPrestazione, utente, password);
+            argomenti["dataValidita"] = dataValidita;
+            argomenti["tipoIndicatore"] = tipoIndicatore;
+            return Invia<RespST014>("ST014_CodiceFiscale", argomenti);
+        }
+
+        private static Dictionary<string, object> Isee(string codiceEnte, string codiceFiscale, string prestazioneDaErogare,
+            string protocolloDomandaEnteErogatore, string statoDomandaPrestazione, string utente, string password)
+        {
+            Dictionary<string, object> argomenti = new Dictionary<string, object>();
+            argomenti["codiceEnte"] = codiceEnte;
+            argomenti["codiceFiscale"] = codiceFiscale;
+            argomenti["prestazioneDaErogare"] = prestazioneDaErogare;
+            argomenti["protocolloDomandaEnteErogatore"] = protocolloDomandaEnteErogatore;
+            argomenti["statoDomandaPrestazione"] = statoDomandaPrestazione;
+            argomenti["utente"] = utente;
+            argomenti["password"] = password;
+            return argomenti;
+        }
+
+        #endregion
+
         private T Invia<T>(string servizio, Dictionary<string, object> argomenti)
         {
             HttpRequestMessage richiesta = new HttpRequestMessage(HttpMethod.Post, url.TrimEnd('/') + "/" + servizio);
