@@ -310,6 +310,59 @@ namespace Stesei.Gateway
 
         #endregion
 
+        #region Registro imprese e numeri civici
+
+        public RespST025 ST025_CodiceFiscale(string codiceEnte, string codiceFiscale)
+        {
+            return Imprese<RespST025>("ST025_CodiceFiscale", codiceEnte, "codiceFiscale", codiceFiscale, null);
+        }
+
+        public RespST025 ST025_NumeroRea(string codiceEnte, string numeroRea, string provincia)
+        {
+            return Imprese<RespST025>("ST025_NumeroRea", codiceEnte, "numeroRea", numeroRea, provincia);
+        }
+
+        /// <summary>Le imprese della provincia la cui denominazione contiene il testo dato.</summary>
+        public RespST025 ST025_Denominazione(string codiceEnte, string denominazione, string provincia)
+        {
+            return Imprese<RespST025>("ST025_Denominazione", codiceEnte, "denominazione", denominazione, provincia);
+        }
+
+        public RespST026 ST026_CodiceFiscale(string codiceEnte, string codiceFiscale)
+        {
+            return Imprese<RespST026>("ST026_CodiceFiscale", codiceEnte, "codiceFiscale", codiceFiscale, null);
+        }
+
+        public RespST026 ST026_NumeroRea(string codiceEnte, string numeroRea, string provincia)
+        {
+            return Imprese<RespST026>("ST026_NumeroRea", codiceEnte, "numeroRea", numeroRea, provincia);
+        }
+
+        private T Imprese<T>(string servizio, string codiceEnte, string chiave, string valore, string provincia)
+        {
+            Dictionary<string, object> argomenti = new Dictionary<string, object>();
+            argomenti["codiceEnte"] = codiceEnte;
+            argomenti[chiave] = valore;
+            argomenti["provincia"] = provincia;
+            return Invia<T>(servizio, argomenti);
+        }
+
+        /// <summary>I numeri civici del comune piu' vicini al punto (longitudine, latitudine).</summary>
+        public RespST027 ST027(string utente, string codiceEnte, string comune, string longitudine, string latitudine, string istatAteco, string sede)
+        {
+            Dictionary<string, object> argomenti = new Dictionary<string, object>();
+            argomenti["utente"] = utente;
+            argomenti["codiceEnte"] = codiceEnte;
+            argomenti["comune"] = comune;
+            argomenti["longitudine"] = longitudine;
+            argomenti["latitudine"] = latitudine;
+            argomenti["istatAteco"] = istatAteco;
+            argomenti["sede"] = sede;
+            return Invia<RespST027>("ST027", argomenti);
+        }
+
+        #endregion
+
         private T Invia<T>(string servizio, Dictionary<string, object> argomenti)
         {
             HttpRequestMessage richiesta = new HttpRequestMessage(HttpMethod.Post, url.TrimEnd('/') + "/" + servizio);
