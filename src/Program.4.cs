@@ -1,5 +1,5 @@
 using System;
-using Zenledex.Gateway;
+using Stesei.Gateway;
 
 namespace Test
 {

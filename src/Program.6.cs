@@ -646,9 +646,9 @@ namespace Test
         for (int i = 0; i < response.Ridotto.Length; i++) {
           for (int j = 0; j < response.Ridotto[i].NucleoRistrettoComponenteNucleoRistretto.Length; j++) {
             string RelazioneConBeneficiario = response.Ridotto[i].NucleoRistrettoComponenteNucleoRistretto[j].RelazioneConBeneficiario;
-            string Cognome = response.Ridotto[i].NucleoRistrettoComponenteNucleoRistretto[j].Cognome;
-            string Nome = response.Ridotto[i].NucleoRistrettoComponenteNucleoRistretto[j].Nome;
-            string CodiceFiscale = response.Ridotto[i].NucleoRistrettoComponenteNucleoRistretto[j].CodiceFiscale;
+            string NucleoRistrettoComponenteNucleoRistrettoCognome = response.Ridotto[i].NucleoRistrettoComponenteNucleoRistretto[j].Cognome;
+            string NucleoRistrettoComponenteNucleoRistrettoNome = response.Ridotto[i].NucleoRistrettoComponenteNucleoRistretto[j].Nome;
+            string NucleoRistrettoComponenteNucleoRistrettoCodiceFiscale = response.Ridotto[i].NucleoRistrettoComponenteNucleoRistretto[j].CodiceFiscale;
           }
           string ISEERistrettoValoriISE = response.Ridotto[i].ISEERistrettoValoriISE;
           double ISEERistrettoValoriISEAsNumber = response.Ridotto[i].ISEERistrettoValoriISEAsNumber();

@@ -7,7 +7,7 @@ namespace Test
     /// Test harness for the gateway client. Each method builds its own Client, calls one service,
     /// and reads the result into locals so the values can be checked in a debugger.
     /// </summary>
-    class Program
+    partial class Program
     {
         private static void TestST029_Richiesta()
         {
