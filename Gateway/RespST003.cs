@@ -5,36 +5,8 @@ namespace Stesei.Gateway
     /// <summary>
     /// Risposta del servizio ST003: cittadinanza.
     /// </summary>
-    public class RespST003
+    public class RespST003 : RespANPR
     {
-        public string idOperazioneANPR;
-        public string idANPR;
-        public string codiceFiscale;
-        public string codiceFiscaleValiditaFlag;
-        public string codiceFiscaleValiditaFlagDescrizione;
-        public string codiceFiscaleValidita;
-        public string cognome;
-        public string senzaCognomeFlag;
-        public string nome;
-        public string senzaNomeFlag;
-        public string sesso;
-        public string nascitaData;
-        public string nascitaDataSenzaGiorno;
-        public string nascitaDataSenzaGiornoMese;
-        public string nascitaLuogoEccezionale;
-        public string nascitaComuneItaliano;
-        public string nascitaComuneItalianoCodiceIstat;
-        public string nascitaProvinciaItaliana;
-        public string nascitaComuneItalianoLocalita;
-        public string nascitaComuneEstero;
-        public string nascitaStatoEstero;
-        public string nascitaStatoEsteroCodiceIstat;
-        public string nascitaProvinciaEstera;
-        public string soggettoAIRE;
-        public string annoEspatrio;
-        public string idSchedaSoggettoComuneIstat;
-        public string idSchedaSoggettoComune;
-        public string idSchedaSoggetto;
         public string cittadinanza1Stato;
         public string cittadinanza1Istat;
         public string cittadinanza1Note;
@@ -44,16 +16,6 @@ namespace Stesei.Gateway
         public string cittadinanza2Note;
         public string cittadinanza2DataValidita;
         public string dataDecesso;
-
-        public DateTime codiceFiscaleValiditaAsDate()
-        {
-            return Conversione.AsDate(codiceFiscaleValidita);
-        }
-
-        public DateTime nascitaDataAsDate()
-        {
-            return Conversione.AsDate(nascitaData);
-        }
 
         public DateTime cittadinanza1DataValiditaAsDate()
         {

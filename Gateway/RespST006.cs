@@ -5,36 +5,8 @@ namespace Stesei.Gateway
     /// <summary>
     /// Risposta del servizio ST006: stato di famiglia.
     /// </summary>
-    public class RespST006
+    public class RespST006 : RespANPR
     {
-        public string idOperazioneANPR;
-        public string idANPR;
-        public string codiceFiscale;
-        public string codiceFiscaleValiditaFlag;
-        public string codiceFiscaleValiditaFlagDescrizione;
-        public string codiceFiscaleValidita;
-        public string cognome;
-        public string senzaCognomeFlag;
-        public string nome;
-        public string senzaNomeFlag;
-        public string sesso;
-        public string nascitaData;
-        public string nascitaDataSenzaGiorno;
-        public string nascitaDataSenzaGiornoMese;
-        public string nascitaLuogoEccezionale;
-        public string nascitaComuneItaliano;
-        public string nascitaComuneItalianoCodiceIstat;
-        public string nascitaProvinciaItaliana;
-        public string nascitaComuneItalianoLocalita;
-        public string nascitaComuneEstero;
-        public string nascitaStatoEstero;
-        public string nascitaStatoEsteroCodiceIstat;
-        public string nascitaProvinciaEstera;
-        public string soggettoAIRE;
-        public string annoEspatrio;
-        public string idSchedaSoggettoComuneIstat;
-        public string idSchedaSoggettoComune;
-        public string idSchedaSoggetto;
         public string tipoLegameSoggetto;
         public string tipoLegameSoggettoDescr;
         public string dataDecorrenzaFamigliaConvivenzaSoggetto;
@@ -44,16 +16,6 @@ namespace Stesei.Gateway
         public string dataDecorrenzaLegameSoggetto;
         public string dataDecesso;
         public RespST006Soggetto[] soggetto = new RespST006Soggetto[0];
-
-        public DateTime codiceFiscaleValiditaAsDate()
-        {
-            return Conversione.AsDate(codiceFiscaleValidita);
-        }
-
-        public DateTime nascitaDataAsDate()
-        {
-            return Conversione.AsDate(nascitaData);
-        }
 
         public DateTime dataDecorrenzaFamigliaConvivenzaSoggettoAsDate()
         {
@@ -72,37 +34,10 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST006.
+    /// Una voce di RespST006.soggetto.
     /// </summary>
-    public class RespST006Soggetto
+    public class RespST006Soggetto : RespSoggettoANPR
     {
-        public string idANPR;
-        public string codiceFiscale;
-        public string codiceFiscaleValiditaFlag;
-        public string codiceFiscaleValiditaFlagDescrizione;
-        public string codiceFiscaleValidita;
-        public string cognome;
-        public string senzaCognomeFlag;
-        public string nome;
-        public string senzaNomeFlag;
-        public string sesso;
-        public string nascitaData;
-        public string nascitaDataSenzaGiorno;
-        public string nascitaDataSenzaGiornoMese;
-        public string nascitaLuogoEccezionale;
-        public string nascitaComuneItaliano;
-        public string nascitaComuneItalianoCodiceIstat;
-        public string nascitaProvinciaItaliana;
-        public string nascitaComuneItalianoLocalita;
-        public string nascitaComuneEstero;
-        public string nascitaStatoEstero;
-        public string nascitaStatoEsteroCodiceIstat;
-        public string nascitaProvinciaEstera;
-        public string soggettoAIRE;
-        public string annoEspatrio;
-        public string idSchedaSoggettoComuneIstat;
-        public string idSchedaSoggettoComune;
-        public string idSchedaSoggetto;
         public string tipoLegameSoggetto;
         public string tipoLegameSoggettoDescr;
         public string dataDecorrenzaFamigliaConvivenzaSoggetto;
@@ -110,16 +45,6 @@ namespace Stesei.Gateway
         public string codiceLegameSoggettoDescr;
         public string progressivoComponenteSoggetto;
         public string dataDecorrenzaLegameSoggetto;
-
-        public DateTime codiceFiscaleValiditaAsDate()
-        {
-            return Conversione.AsDate(codiceFiscaleValidita);
-        }
-
-        public DateTime nascitaDataAsDate()
-        {
-            return Conversione.AsDate(nascitaData);
-        }
 
         public DateTime dataDecorrenzaFamigliaConvivenzaSoggettoAsDate()
         {

@@ -5,36 +5,8 @@ namespace Stesei.Gateway
     /// <summary>
     /// Risposta del servizio ST010: padre.
     /// </summary>
-    public class RespST010
+    public class RespST010 : RespANPR
     {
-        public string idOperazioneANPR;
-        public string idANPR;
-        public string codiceFiscale;
-        public string codiceFiscaleValiditaFlag;
-        public string codiceFiscaleValiditaFlagDescrizione;
-        public string codiceFiscaleValidita;
-        public string cognome;
-        public string senzaCognomeFlag;
-        public string nome;
-        public string senzaNomeFlag;
-        public string sesso;
-        public string nascitaData;
-        public string nascitaDataSenzaGiorno;
-        public string nascitaDataSenzaGiornoMese;
-        public string nascitaLuogoEccezionale;
-        public string nascitaComuneItaliano;
-        public string nascitaComuneItalianoCodiceIstat;
-        public string nascitaProvinciaItaliana;
-        public string nascitaComuneItalianoLocalita;
-        public string nascitaComuneEstero;
-        public string nascitaStatoEstero;
-        public string nascitaStatoEsteroCodiceIstat;
-        public string nascitaProvinciaEstera;
-        public string soggettoAIRE;
-        public string annoEspatrio;
-        public string idSchedaSoggettoComuneIstat;
-        public string idSchedaSoggettoComune;
-        public string idSchedaSoggetto;
         public string dataDecesso;
         public string codiceFiscalePadre;
         public string codiceFiscaleValiditaFlagPadre;
@@ -62,16 +34,6 @@ namespace Stesei.Gateway
         public string idSchedaSoggettoComuneIstatPadre;
         public string idSchedaSoggettoComunePadre;
         public string idSchedaSoggettoPadre;
-
-        public DateTime codiceFiscaleValiditaAsDate()
-        {
-            return Conversione.AsDate(codiceFiscaleValidita);
-        }
-
-        public DateTime nascitaDataAsDate()
-        {
-            return Conversione.AsDate(nascitaData);
-        }
 
         public DateTime dataDecessoAsDate()
         {

@@ -18,7 +18,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST012.
+    /// Una voce di RespST012.indirizziDigitali, RespSoggettoINAD.indirizziDigitali.
     /// </summary>
     public class RespIndirizzoDigitale
     {

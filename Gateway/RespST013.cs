@@ -171,7 +171,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013.OrdinarioNucleoFamiliareComponente, RespST013StudenteUniversitario.ISEEUniversitarioConStudenteAttratto_NucleoFamiliareAttrattoComponente, RespST013StudenteUniversitario.ISEEUniversitarioConStudenteAttrattoEComponenteAttratta_NucleoFamiliareAttrattoComponente, RespST013StudenteUniversitario.ISEEUniversitarioConStudenteAttrattoEComponenteAggiuntiva_NucleoFamiliareAttrattoComponente.
     /// </summary>
     public class RespST013Componente
     {
@@ -182,7 +182,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013.OrdinarioISEEMinorenneComponenteMinorenne.
     /// </summary>
     public class RespST013ComponenteMinorenne
     {
@@ -464,7 +464,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013.OrdinarioISEEUniversitarioStudenteUniversitario.
     /// </summary>
     public class RespST013StudenteUniversitario
     {
@@ -1134,7 +1134,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013.OrdinarioISEESocioSanitarioResidenzialeComponenteSocioSanitarieResidenziale.
     /// </summary>
     public class RespST013ComponenteSocioSanitarieResidenziale
     {
@@ -1514,7 +1514,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013ComponenteSocioSanitarieResidenziale.ISEEOrdinarioConComponentiAggiuntive_ComponenteAggiuntiva, RespST013ComponenteSocioSanitarieResidenziale.ISEESocioSanitarioResidenzialeConComponentiAggiuntive_ComponenteAggiuntiva, RespST013Ridotto.ISEESocioSanitarioResidenzialeRistrettoComponenteSocioSanitarieResISEERistrettoConComponentiAggiuntive_ComponenteAggiuntiva, RespST013Ridotto.ISEESocioSanitarioResidenzialeRistrettoComponenteSocioSanitarieResISEESocioSanitarioResidenzialeRistrettoConComponentiAggiuntive_ComponenteAggiuntiva.
     /// </summary>
     public class RespST013ComponenteAggiuntiva
     {
@@ -1533,7 +1533,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013.Ridotto.
     /// </summary>
     public class RespST013Ridotto
     {
@@ -2043,7 +2043,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013Ridotto.NucleoRistrettoComponenteNucleoRistretto.
     /// </summary>
     public class RespST013ComponenteNucleoRistretto
     {
@@ -2054,7 +2054,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013.VariazioneDiscordanzeContestazione.
     /// </summary>
     public class RespST013Discordanza
     {
@@ -2064,7 +2064,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013.OmissioneDifformita.
     /// </summary>
     public class RespST013OmissioneDifformita
     {
@@ -2086,7 +2086,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST013.
+    /// Una voce di RespST013OmissioneDifformita.Rapporto.
     /// </summary>
     public class RespST013Rapporto
     {

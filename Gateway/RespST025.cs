@@ -9,7 +9,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST025.
+    /// Una voce di RespST025.imprese.
     /// </summary>
     public class RespImpresa
     {

@@ -168,7 +168,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.DatiIdentificativi_TipoProceduraConcorsuale.
     /// </summary>
     public class RespST026TipoProceduraConcorsuale
     {
@@ -177,7 +177,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.InfoAttivita_ClassificazioniAteco, RespST026Localizzazione.ClassificazioniAteco.
     /// </summary>
     public class RespST026ClassificazioniAteco
     {
@@ -187,7 +187,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026ClassificazioniAteco.ClassificazioneAteco.
     /// </summary>
     public class RespST026ClassificazioneAteco
     {
@@ -204,7 +204,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.RuoloRidotto.
     /// </summary>
     public class RespST026RuoloRidotto
     {
@@ -223,7 +223,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.Licenza.
     /// </summary>
     public class RespST026Licenza
     {
@@ -241,7 +241,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.PersonaSede.
     /// </summary>
     public class RespST026PersonaSede
     {
@@ -263,7 +263,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026PersonaSede.AttoConferimentoCariche.
     /// </summary>
     public class RespST026AttoConferimentoCariche
     {
@@ -273,7 +273,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026AttoConferimentoCariche.Carica.
     /// </summary>
     public class RespST026Carica
     {
@@ -282,7 +282,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.Localizzazione.
     /// </summary>
     public class RespST026Localizzazione
     {
@@ -320,7 +320,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026Localizzazione.SottoTipo.
     /// </summary>
     public class RespST026SottoTipo
     {
@@ -329,7 +329,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.ElencoSoci_Riquadro, RespST026TrasferimentoQuote.RiquadroTrasferimento.
     /// </summary>
     public class RespST026Riquadro
     {
@@ -347,7 +347,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026Riquadro.Titolare.
     /// </summary>
     public class RespST026Titolare
     {
@@ -375,7 +375,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.TrasferimentoQuote.
     /// </summary>
     public class RespST026TrasferimentoQuote
     {
@@ -383,7 +383,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.PraticaSoggettiControllanti.
     /// </summary>
     public class RespST026PraticaSoggettiControllanti
     {
@@ -391,7 +391,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026PraticaSoggettiControllanti.SoggettoControllante.
     /// </summary>
     public class RespST026SoggettoControllante
     {
@@ -400,7 +400,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST026.
+    /// Una voce di RespST026.AmministrazioneControllo_FormaAmministrativa.
     /// </summary>
     public class RespST026FormaAmministrativa
     {

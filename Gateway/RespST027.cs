@@ -11,7 +11,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST027.
+    /// Una voce di RespST027.Dati.
     /// </summary>
     public class RespCivico
     {

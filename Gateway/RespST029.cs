@@ -12,7 +12,7 @@ namespace Stesei.Gateway
     }
 
     /// <summary>
-    /// Elemento di RespST029.
+    /// Una voce di RespST029.soggetti.
     /// </summary>
     public class RespSoggettoINAD
     {
