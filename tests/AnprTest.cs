@@ -134,7 +134,7 @@ namespace Stesei.Gateway.Tests
         }
 
         [Fact]
-        public void UnaDataVuotaDaMinValueEUnNumeroVuotoZero()
+        public void UnaDataAssenteOVuotaDaMinValue()
         {
             RespST001 risposta = sostituto.Client().ST001("user00001", 21, "040007", "RSSLGU90C24H501L", Motivo);
             Assert.Null(risposta.dataDecesso);
