@@ -53,4 +53,58 @@ namespace Stesei.Gateway
     {
         public string idOperazioneANPR;
     }
+
+    /// <summary>
+    /// Parte comune di ST008 e ST009: lo stato civile del soggetto e i dati anagrafici del coniuge.
+    /// </summary>
+    public class RespConiugeANPR : RespANPR
+    {
+        public string statoCivile;
+        public string statoCivileDescr;
+        public string noteStatoCivile;
+        public string statoCivileNonDisponibile;
+        public string dataDecesso;
+        public string idANPRConiuge;
+        public string codiceFiscaleConiuge;
+        public string codiceFiscaleValiditaFlagConiuge;
+        public string codiceFiscaleValiditaFlagDescrizioneConiuge;
+        public string codiceFiscaleValiditaConiuge;
+        public string cognomeConiuge;
+        public string senzaCognomeFlagConiuge;
+        public string nomeConiuge;
+        public string senzaNomeFlagConiuge;
+        public string sessoConiuge;
+        public string nascitaDataConiuge;
+        public string nascitaDataSenzaGiornoConiuge;
+        public string nascitaDataSenzaGiornoMeseConiuge;
+        public string nascitaLuogoEccezionaleConiuge;
+        public string nascitaComuneItalianoConiuge;
+        public string nascitaComuneItalianoCodiceIstatConiuge;
+        public string nascitaProvinciaItalianaConiuge;
+        public string nascitaComuneItalianoLocalitaConiuge;
+        public string nascitaComuneEsteroConiuge;
+        public string nascitaStatoEsteroConiuge;
+        public string nascitaStatoEsteroCodiceIstatConiuge;
+        public string nascitaProvinciaEsteraConiuge;
+        public string soggettoAIREConiuge;
+        public string annoEspatrioConiuge;
+        public string idSchedaSoggettoComuneIstatConiuge;
+        public string idSchedaSoggettoComuneConiuge;
+        public string idSchedaSoggettoConiuge;
+
+        public DateTime dataDecessoAsDate()
+        {
+            return Conversione.AsDate(dataDecesso);
+        }
+
+        public DateTime codiceFiscaleValiditaConiugeAsDate()
+        {
+            return Conversione.AsDate(codiceFiscaleValiditaConiuge);
+        }
+
+        public DateTime nascitaDataConiugeAsDate()
+        {
+            return Conversione.AsDate(nascitaDataConiuge);
+        }
+    }
 }
