@@ -389,10 +389,6 @@ namespace Stesei.Gateway
             {
                 throw new ConnectionException("Tempo scaduto: " + e.Message, e);
             }
-            catch (IOException e)
-            {
-                throw new ConnectionException(e.Message, e);
-            }
 
             switch (stato)
             {
