@@ -16,7 +16,7 @@ namespace Stesei.Gateway.Tests
             client = sostituto.Client();
         }
 
-        private static Generalita NatoARoma(string cognome, string nome, string data)
+        internal static Generalita NatoARoma(string cognome, string nome, string data)
         {
             Generalita generalita = new Generalita();
             generalita.nominativo.cognome = cognome;

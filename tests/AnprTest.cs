@@ -19,26 +19,16 @@ namespace Stesei.Gateway.Tests
             this.sostituto = sostituto;
         }
 
-        private static Generalita RossiLuigi()
-        {
-            Generalita generalita = new Generalita();
-            generalita.nominativo.cognome = "Rossi";
-            generalita.nominativo.nome = "Luigi";
-            generalita.sesso = "M";
-            generalita.dataNascita.dataEvento = "1990-03-24";
-            generalita.luogoNascita.comune.nomeComune = "Roma";
-            generalita.luogoNascita.comune.siglaProvinciaIstat = "RM";
-            return generalita;
-        }
-
         [Fact]
         public void ST001_TrovaLaResidenzaPerCodiceFiscaleGeneralitaEIdANPR()
         {
             Client client = sostituto.Client();
+            Generalita rossiLuigi = AnprServiziTest.NatoARoma("Rossi", "Luigi", "1990-03-24");
+            rossiLuigi.luogoNascita.comune.siglaProvinciaIstat = "RM";
             RespST001[] risposte =
             {
                 client.ST001("user00001", 21, "040007", "RSSLGU90C24H501L", Motivo),
-                client.ST001("user00001", 21, "040007", RossiLuigi(), Motivo),
+                client.ST001("user00001", 21, "040007", rossiLuigi, Motivo),
                 client.ST001_IdANPR("user00001", 21, "040007", "TR76929XO", Motivo)
             };
             foreach (RespST001 risposta in risposte)
