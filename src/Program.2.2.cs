@@ -23,7 +23,7 @@ namespace Test
             {
                 //  ****     Parametri minimi      ****
                 // Parametro utente
-                string __user = "user00001";
+                string utente = "user00001";
 
                 // Parametro conn_id quello del VR 040007 iniziale
                 // Parametro Comune: codice del comune per il quale ISTAT associa i civici
@@ -32,7 +32,7 @@ namespace Test
                 // Parametro IstatAteco: Id. Ateco dell’impresa is 44
                 // Parametro Sede: ricerca per sede 4 -- puro dato di output (facoltativo)
 
-                resp = c.ST027(__user, "040007", "31040739", "12.24721", "44.1333", "44", "4");
+                resp = c.ST027(utente, "040007", "31040739", "12.24721", "44.1333", "44", "4");
             }
             catch (Stesei.Gateway.ConnectionException e)
             {
@@ -77,7 +77,7 @@ namespace Test
 
                     string Esponente = resp.Dati[i].esponente;
 
-                    string Specificit = resp.Dati[i].specificita;
+                    string Specificita = resp.Dati[i].specificita;
 
                     string Metrico = resp.Dati[i].metrico;
 

@@ -609,7 +609,7 @@ namespace Test
 
                 // The extension type and the number of years of automatic extension describe how
                 // the duration is renewed.
-                string CodiceTipoProrga = resp.InfoStatuto_DurataSocieta_CodiceTipoProroga;
+                string CodiceTipoProroga = resp.InfoStatuto_DurataSocieta_CodiceTipoProroga;
                 string TipoProroga = resp.InfoStatuto_DurataSocieta_TipoProroga;
                 string NumeroAnniProrogaTacita = resp.InfoStatuto_DurataSocieta_NumeroAnniProrogaTacita;
 
@@ -669,7 +669,7 @@ namespace Test
 
                 // Capital figures are grouped by kind (invested, consortium fund, contributions,
                 // share capital). Each comes with currency, amount and euro conversion.
-                string CapitaleInvestito_Valutata = resp.InfoPatrimonialiFinanziarie_CapitaleInvestito_Valuta;
+                string CapitaleInvestito_Valuta = resp.InfoPatrimonialiFinanziarie_CapitaleInvestito_Valuta;
 
                 string CapitaleInvestito_Ammontare = resp.InfoPatrimonialiFinanziarie_CapitaleInvestito_Ammontare;
 
